@@ -439,7 +439,7 @@ namespace Mellelix.BFClient
                         startIndex = 0;
                     }
                     string fileName = file.Substring(startIndex);
-                    fileName = fileName.TrimStart('\\');
+                    fileName = fileName.TrimStart('\\', '/');
                     bakFiles.Add(fileName);
                 }
             }

@@ -215,9 +215,7 @@ namespace Mellelix.BFClient
                     }
 
 
-                    // This stream comes from the field client, not from tcpclient, which is the
-                    // one that connected.
-                    NetworkStream clientStream = client.GetStream();
+                    NetworkStream clientStream = tcpclient.GetStream();
                     ASCIIEncoding encoder = new ASCIIEncoding();
                     byte[] buffer = encoder.GetBytes("Are you there?");
                     clientStream.Write(buffer, 0, buffer.Length);
@@ -390,7 +388,7 @@ namespace Mellelix.BFClient
 
                     displayFileName = (info.Substring(index));
 
-                    displayFileName = displayFileName.TrimStart(new char[] { '\\' });
+                    displayFileName = displayFileName.TrimStart(new char[] { '\\', '/' });
 
                     backupFileNames.Add(displayFileName); //Add file Reference
                 }
