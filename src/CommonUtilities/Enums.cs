@@ -18,8 +18,12 @@ namespace Mellelix.CommonUtilities
         Error
     }
 
+    /// <summary>
+    /// The front-end program that logs in.
+    /// </summary>
     public enum ApplicationType
     {
+        None
     }
 
     public enum AssociatedContactType

@@ -10,7 +10,8 @@ namespace Mellelix.CommonUtilities.Helpers
     {
         /// <summary>
         /// Replaces the services of the "mellelix.client" section with the given ones, in the
-        /// user-level configuration, and saves it.
+        /// user-level configuration, and saves it in full: the saved section clears the services
+        /// of the levels below, so that only the given ones remain.
         /// </summary>
         public static void OverwriteServicesInClientConfig(ConfigServices services)
         {
@@ -23,7 +24,7 @@ namespace Mellelix.CommonUtilities.Helpers
                 section.Services.Add(new ConfigService { Name = service.Name, Server = service.Server, Protocol = service.Protocol, Port = service.Port });
             }
 
-            config.Save(ConfigurationSaveMode.Modified);
+            config.Save(ConfigurationSaveMode.Full);
             ConfigurationManager.RefreshSection("mellelix.client");
         }
     }
