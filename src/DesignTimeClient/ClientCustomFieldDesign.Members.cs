@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ServiceModel;
 using Mellelix.CommonUtilities;
 using Mellelix.DataObjects;
 using Mellelix.DataObjects.FixedAsset;

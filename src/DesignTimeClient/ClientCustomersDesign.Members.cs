@@ -1,5 +1,4 @@
 using System;
-using System.ServiceModel;
 using Mellelix.DataObjects.Customers;
 
 namespace Mellelix.BFClient.DesignTimeClient

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using Mellelix.CommonUtilities;
 using Mellelix.DataObjects.Interfaces;
 using Mellelix.DataObjects.Products;
