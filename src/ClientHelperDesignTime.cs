@@ -43,9 +43,7 @@ namespace Mellelix.BFClient
 
         ConfigService IClientHelper.GetConfigService(int serviceKey)
         {
-            // The explicit interface implementation always throws; inside this class the private
-            // GetConfigService overload below is the one that works.
-            throw new NotImplementedException();
+            return GetConfigService(serviceKey);
         }
 
         private DateTime _staffChannelActivity = Mellelix.CommonUtilities.GlobalConstants.MinimumDate;

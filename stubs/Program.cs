@@ -110,7 +110,10 @@ namespace Mellelix.ServiceStandIn
     {
         public static List<string> Databases = new List<string>();
 
-        private static readonly List<IMyContractCallback> Callbacks = new List<IMyContractCallback>();
+        /// <summary>
+        /// The callback of each Security session, so that a connected client gets a broadcast once.
+        /// </summary>
+        private static readonly Dictionary<string, IMyContractCallback> Callbacks = new Dictionary<string, IMyContractCallback>();
 
         private static readonly string[] LicenceOperations = { "RegisterProduct", "RegisterProduct2", "RenewProduct", "CreateDemoLicence", "UpdateDemoLicence" };
 
@@ -128,9 +131,9 @@ namespace Mellelix.ServiceStandIn
                 callback = context.GetCallbackChannel<IMyContractCallback>();
                 lock (Callbacks)
                 {
-                    if (!Callbacks.Contains(callback))
+                    if (method.DeclaringType == typeof(IBFSecurity) && !Callbacks.ContainsKey(context.SessionId))
                     {
-                        Callbacks.Add(callback);
+                        Callbacks.Add(context.SessionId, callback);
                     }
                 }
             }
@@ -160,15 +163,15 @@ namespace Mellelix.ServiceStandIn
                 case "BroadcastMessage":
                     lock (Callbacks)
                     {
-                        foreach (IMyContractCallback client in Callbacks.ToList())
+                        foreach (KeyValuePair<string, IMyContractCallback> session in Callbacks.ToList())
                         {
                             try
                             {
-                                client.OnCallback((string)args[0]);
+                                session.Value.OnCallback((string)args[0]);
                             }
                             catch (Exception)
                             {
-                                Callbacks.Remove(client);
+                                Callbacks.Remove(session.Key);
                             }
                         }
                     }

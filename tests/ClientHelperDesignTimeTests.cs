@@ -3,13 +3,31 @@ using System.Collections;
 using System.Collections.Generic;
 using Mellelix.BFClient.Interfaces;
 using Mellelix.CommonUtilities;
+using Mellelix.CommonUtilities.ConfigSections;
 using Xunit;
 
 namespace Mellelix.BFClient.Tests
 {
+    [Collection("StandIn")]
     public class ClientHelperDesignTimeTests
     {
+        private readonly StandIn _standIn;
         private readonly ClientHelperDesignTime _helper = new ClientHelperDesignTime(0, Guid.Empty);
+
+        public ClientHelperDesignTimeTests(StandIn standIn)
+        {
+            _standIn = standIn;
+        }
+
+        [Fact]
+        public void GetConfigServiceThroughIClientHelperFindsTheServiceByTheHashOfItsName()
+        {
+            _standIn.UseAppConfig();
+            IClientHelper helper = new ClientHelperDesignTime("Local".GetHashCode(), Guid.Empty);
+
+            ConfigService local = helper.GetConfigService(helper.ServiceKey);
+            Assert.Equal(new object[] { "Local", "localhost", "net.tcp", 8523 }, new object[] { local.Name, local.Server, local.Protocol, local.Port });
+        }
 
         [Fact]
         public void GetDatabasesGivesThePlaceholderDatabaseThatGetDatabaseFindsByItsKey()

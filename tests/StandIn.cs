@@ -82,6 +82,14 @@ namespace Mellelix.BFClient.Tests
         public void Dispose()
         {
             _process.Kill();
+            UseAppConfig();
+        }
+
+        /// <summary>
+        /// Removes the user-level config, so that the services of tests/App.config are the ones read.
+        /// </summary>
+        public void UseAppConfig()
+        {
             // Mono saves the user-level config of the library's calls under
             // <local application data>/<assembly>_<evidence>/<version>/user.config.
             string localData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
