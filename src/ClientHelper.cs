@@ -163,6 +163,8 @@ namespace Mellelix.BFClient
                 Console.WriteLine(ex.ToString());
             }
 
+            ping.Dispose();
+
             if (reply == null || reply.Status != IPStatus.Success)
             {
                 available = CheckHostAvailabilityTCP(hostName);
@@ -190,30 +192,30 @@ namespace Mellelix.BFClient
 
             IPAddress hostParsed;
 
-            if (!IPAddress.TryParse(host, out hostParsed))
-            {
-                //Operation can block, see: http://msdn.microsoft.com/en-us/library/hh118848.aspx
-                //THe operation can block in case where DNS is not available.
-                //An alternative is to use Dns.BeginGetHostEntry which is a bit more complicated.
-
-                IPAddress[] addresses = Dns.GetHostAddresses(host);
-
-                foreach (IPAddress address in addresses)
-                {
-                    if (address.AddressFamily == AddressFamily.InterNetwork &&
-                        IPAddress.TryParse(address.ToString(), out hostParsed))
-                    {
-                        break;
-                    }
-                }
-            }
-
             //Connect asynchronously to the host.
 
             using (TcpClient tcpClient = new TcpClient())
             {
                 try
                 {
+                    if (!IPAddress.TryParse(host, out hostParsed))
+                    {
+                        //Operation can block, see: http://msdn.microsoft.com/en-us/library/hh118848.aspx
+                        //THe operation can block in case where DNS is not available.
+                        //An alternative is to use Dns.BeginGetHostEntry which is a bit more complicated.
+
+                        IPAddress[] addresses = Dns.GetHostAddresses(host);
+
+                        foreach (IPAddress address in addresses)
+                        {
+                            if (address.AddressFamily == AddressFamily.InterNetwork &&
+                                IPAddress.TryParse(address.ToString(), out hostParsed))
+                            {
+                                break;
+                            }
+                        }
+                    }
+
                     IAsyncResult result = tcpClient.BeginConnect(hostParsed, 15555, null, null);
                     WaitHandle wait = result.AsyncWaitHandle;
 
@@ -247,6 +249,7 @@ namespace Mellelix.BFClient
                     Byte[] data = new Byte[4096];
 
                     //Close stream if server does not respond.
+                    stream.ReadTimeout = 2000;
                     int bytes = 0;
 
                     try
@@ -263,14 +266,16 @@ namespace Mellelix.BFClient
                         return false;
                     }
 
-                    client.Close();
-
                     return (encoder.GetString(data, 0, bytes) == "Server acknowledging!");
                 }
                 catch (Exception ex)
                 {
                     Console.WriteLine(ex.Message);
                     return false;
+                }
+                finally
+                {
+                    client.Close();
                 }
             }
         }

@@ -148,6 +148,7 @@ namespace Mellelix.BFClient
                 Console.WriteLine(ex.ToString());
 
             }
+            pinger.Dispose();
             if (reply == null || reply.Status != System.Net.NetworkInformation.IPStatus.Success)
             {
                 // A failed or missing ping reply does not prove the host is down, so the TCP
@@ -169,25 +170,25 @@ namespace Mellelix.BFClient
             client = new TcpClient();
             //let's see if it's an ip-address...
             IPAddress iipp;
-            // A literal address is used as it stands; otherwise the first IPv4 address DNS returns
-            // is taken. If none is IPv4, iipp stays null and BeginConnect throws, which lands in
-            // the outer catch and returns false.
-            if (!IPAddress.TryParse(host, out iipp))
-            {
-                //let's find a valid IP
-                IPAddress[] HostIPAddresses = Dns.GetHostAddresses(host);
-                foreach (var ip in HostIPAddresses)
-                {
-                    if (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork &&
-                        IPAddress.TryParse(ip.ToString(), out iipp))
-                    {
-                        break;
-                    }
-                }
-            }
             //use only IPv4 here
             try
             {
+                // A literal address is used as it stands; otherwise the first IPv4 address DNS
+                // returns is taken. A name that does not resolve, or iipp left null when none is
+                // IPv4, throws into the outer catch, which returns false.
+                if (!IPAddress.TryParse(host, out iipp))
+                {
+                    //let's find a valid IP
+                    IPAddress[] HostIPAddresses = Dns.GetHostAddresses(host);
+                    foreach (var ip in HostIPAddresses)
+                    {
+                        if (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork &&
+                            IPAddress.TryParse(ip.ToString(), out iipp))
+                        {
+                            break;
+                        }
+                    }
+                }
                 using (TcpClient tcpclient = new TcpClient())
                 {
                     // Port 15555 is the fixed port for the availability handshake; the connect
@@ -228,6 +229,9 @@ namespace Mellelix.BFClient
                     }
                     byte[] messageBytes = new byte[4096];
                     int bytesRead = 0;
+                    // A server that accepts but does not answer within 2 seconds makes the read
+                    // throw, and the check returns false.
+                    clientStream.ReadTimeout = 2000;
                     try
                     {
                         bytesRead = clientStream.Read(messageBytes, 0, 4096);
@@ -242,7 +246,6 @@ namespace Mellelix.BFClient
                     {
                         return false;
                     }
-                    client.Close();
                     // Only this exact reply string counts as reachable. A read that returns part
                     // of it, or more than it, gives false.
                     if (encoder.GetString(messageBytes, 0, bytesRead) == "Server acknowledging!")
@@ -260,6 +263,10 @@ namespace Mellelix.BFClient
                 Console.WriteLine(ex.Message);
                 // cannot connect
                 return false;
+            }
+            finally
+            {
+                client.Close();
             }
 
         }

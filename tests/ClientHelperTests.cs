@@ -3,8 +3,11 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using Mellelix.BFClient.Interfaces;
 using Mellelix.CommonUtilities;
 using Mellelix.CommonUtilities.ConfigSections;
@@ -59,6 +62,23 @@ namespace Mellelix.BFClient.Tests
             // failed ping is called directly.
             Assert.True(Probe(Helper(), "localhost"));
             Assert.True(Probe(new ClientHelperDesignTime(0, Guid.Empty), "localhost"));
+        }
+
+        [Fact]
+        public void AHostIsNotAvailableWhenItsNameDoesNotResolveOrItNeverAnswersTheProbe()
+        {
+            Assert.False(Helper().CheckHostAvailabilityAll("nowhere.invalid"));
+            Assert.False(new ClientHelperDesignTime(0, Guid.Empty).CheckHostAvailabilityAll("nowhere.invalid"));
+
+            // The stand-in answers one probe at a time, so while a connection that sends nothing
+            // is open, the probes behind it get no answer.
+            using (TcpClient silent = new TcpClient())
+            {
+                silent.Connect(IPAddress.Loopback, 15555);
+                Task<bool> probes = Task.Run(() => Probe(Helper(), "localhost") || Probe(new ClientHelperDesignTime(0, Guid.Empty), "localhost"));
+                Assert.True(probes.Wait(TimeSpan.FromSeconds(10)));
+                Assert.False(probes.Result);
+            }
         }
 
         private static bool Probe(IClientHelper helper, string host)
