@@ -173,8 +173,7 @@ namespace Mellelix.BFClient
         {
             // The cached variant may return a report shared through the server cache; ClearCache
             // with the matching key forces a reload.
-            DOReport ret = base.Channel.GetReportByReportIDCached( reportID);
-            return ret;
+            return base.Channel.GetReportByReportIDCached( reportID);
         }
     
   
@@ -535,8 +534,7 @@ namespace Mellelix.BFClient
         {
             // includeInactive lets inactive contacts be included; leaving it false restricts the
             // list to active ones.
-            System.Collections.Generic.List<DOAssociatedContact> ret = base.Channel.GetAssociatedContactsByTypeAndEntityID( type,entityID,includeInactive);
-            return ret;
+            return base.Channel.GetAssociatedContactsByTypeAndEntityID( type,entityID,includeInactive);
         }
 
         #region ========================================================== BFCOMMON ==============================================================
@@ -609,8 +607,7 @@ namespace Mellelix.BFClient
         {
             // contactType narrows which associated contact kind the entity ID refers to, since the
             // same ID can exist for different kinds.
-            System.Collections.Generic.List<DOEmailLink> ret = base.Channel.GetEmailLinksByEntityID(entityID, contactType);
-            return ret;
+            return base.Channel.GetEmailLinksByEntityID(entityID, contactType);
         }
     
       
@@ -623,8 +620,7 @@ namespace Mellelix.BFClient
               /// <param name="linkType"></param>
         public System.Collections.Generic.List<DOEmailLink> GetEmailLinksByEntityIDAndEmailLinkType(int entityID,AssociatedContactType contactType, EmailLinkTypes linkType)
         {
-            System.Collections.Generic.List<DOEmailLink> ret = base.Channel.GetEmailLinksByEntityIDAndEmailLinkType(entityID, contactType,linkType);
-            return ret;
+            return base.Channel.GetEmailLinksByEntityIDAndEmailLinkType(entityID, contactType,linkType);
         }
     
       
@@ -635,8 +631,7 @@ namespace Mellelix.BFClient
               /// <param name="type"></param>
         public System.Collections.Generic.List<DOTemplateField> GetTemplateFieldsByTemplateType(TemplateTypes type)
         {
-            System.Collections.Generic.List<DOTemplateField> ret = base.Channel.GetTemplateFieldsByTemplateType( type);
-            return ret;
+            return base.Channel.GetTemplateFieldsByTemplateType( type);
         }
 
         #region /// ========================================================== EMAILS ==============================================================
@@ -651,8 +646,7 @@ namespace Mellelix.BFClient
         {
             // Returns the stored template for the link type; placeholders are described by
             // GetTemplateFieldsByTemplateType.
-            DOEmailMessage ret = base.Channel.GetEmailMessage(emailLinkType);
-            return ret;
+            return base.Channel.GetEmailMessage(emailLinkType);
         }
     
       
@@ -672,8 +666,7 @@ namespace Mellelix.BFClient
         {
             // The Attachment and the document object must survive serialisation over WCF; types
             // the server cannot deserialise fail the call.
-            string ret = base.Channel.SetupQueuedEmail( to,cc,bcc,subject,body,throwException,attachFile,document);
-            return ret;
+            return base.Channel.SetupQueuedEmail( to,cc,bcc,subject,body,throwException,attachFile,document);
         }
     
 
@@ -693,8 +686,7 @@ namespace Mellelix.BFClient
         {
             // throwException is passed to the server; whether the returned string or an exception
             // reports failure depends on it.
-            string ret = base.Channel.SendEmail(to,cc,bcc,subject,body,throwException,attachFile,document);
-            return ret;
+            return base.Channel.SendEmail(to,cc,bcc,subject,body,throwException,attachFile,document);
         }
     
   
@@ -718,8 +710,7 @@ namespace Mellelix.BFClient
                 /// </summary>
         public System.Collections.Generic.List<DOEmail> GetQueuedEmails() 
         {
-            System.Collections.Generic.List<DOEmail> ret = base.Channel.GetQueuedEmails();
-            return ret;
+            return base.Channel.GetQueuedEmails();
         }
     
   

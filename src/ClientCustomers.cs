@@ -48,26 +48,22 @@ namespace Mellelix.BFClient
         /// </summary>
         public DOCustomer CreateCustomer(bool persist)
         {
-            DOCustomer retObject = base.Channel.CreateCustomer(persist);
-            return retObject;
+            return base.Channel.CreateCustomer(persist);
         }
         
         public DOCustomer GetCustomerByCustomerIDFull(int customerID)
         {
-            DOCustomer retObject = base.Channel.GetCustomerByCustomerIDFull(customerID);
-            return retObject;
+            return base.Channel.GetCustomerByCustomerIDFull(customerID);
         }
         
         public DOCustomer GetCustomerByCustomerIDLite(int customerID)
         {
-            DOCustomer retObject = base.Channel.GetCustomerByCustomerIDLite(customerID);
-            return retObject;
+            return base.Channel.GetCustomerByCustomerIDLite(customerID);
         }
         
         public DOCustomer GetCustomerByCustomerIDNatural(string customerIDNatural)
         {
-            DOCustomer retObject = base.Channel.GetCustomerByCustomerIDNatural(customerIDNatural);
-            return retObject;
+            return base.Channel.GetCustomerByCustomerIDNatural(customerIDNatural);
         }
         
         public DOCustomer SaveCustomer(DOCustomer customer)
@@ -77,8 +73,7 @@ namespace Mellelix.BFClient
         
         public bool IsCustomerCodeUnique(string customerCode, int customerID)
         {
-            bool retObject = base.Channel.IsCustomerCodeUnique(customerCode, customerID);
-            return retObject;
+            return base.Channel.IsCustomerCodeUnique(customerCode, customerID);
         }
         
         /// <summary>
@@ -95,8 +90,7 @@ namespace Mellelix.BFClient
         {
             // The paging arguments pass through unchecked, so a zero or negative pageSize or
             // pageIndex reaches the service as given.
-            System.Collections.Generic.List<DOCustomerResult> retObject = base.Channel.GetCustomersPaged(includeActive, includeInactive, filter, pageIndex, pageSize, out totalPageCount);
-            return retObject;
+            return base.Channel.GetCustomersPaged(includeActive, includeInactive, filter, pageIndex, pageSize, out totalPageCount);
         }
         
         /// <summary>
@@ -114,8 +108,7 @@ namespace Mellelix.BFClient
                     int customerGroupTo, 
                     int customerType)
         {
-            System.Collections.Generic.List<DOCustomer> retObject = base.Channel.GetCustomersByRanges(includeActive, includeInactive, customerIDFrom, customerIDTo, customerCodeFrom, customerCodeTo, customerGroupFrom, customerGroupTo, customerType);
-            return retObject;
+            return base.Channel.GetCustomersByRanges(includeActive, includeInactive, customerIDFrom, customerIDTo, customerCodeFrom, customerCodeTo, customerGroupFrom, customerGroupTo, customerType);
         }
         
         public bool IsCustomerIDNaturalUnique(string customerIDNatural, int customerID)
@@ -135,8 +128,7 @@ namespace Mellelix.BFClient
         
         public DOCustomer GetCustomerByCustomerCode(string customerCode)
         {
-            DOCustomer retObject = base.Channel.GetCustomerByCustomerCode(customerCode);
-            return retObject;
+            return base.Channel.GetCustomerByCustomerCode(customerCode);
         }
         
         /// <summary>
@@ -155,14 +147,12 @@ namespace Mellelix.BFClient
             System.DateTime dateTo,
             Mellelix.CommonUtilities.InvoiceStatusType status)
         {
-            System.Collections.Generic.List<DOCustomerInvoice> retObject = base.Channel.GetCustomerInvoicesPaged(customerID, includeActive, includeInactive, filter, pageIndex, pageSize, out totalPageCount, dateFrom, dateTo, status);
-            return retObject;
+            return base.Channel.GetCustomerInvoicesPaged(customerID, includeActive, includeInactive, filter, pageIndex, pageSize, out totalPageCount, dateFrom, dateTo, status);
         }
         
         public DOCustomerInvoice GetCustomerInvoiceByInvoiceNumber(string invoiceNumber)
         {
-            DOCustomerInvoice retObject = base.Channel.GetCustomerInvoiceByInvoiceNumber(invoiceNumber);
-            return retObject;
+            return base.Channel.GetCustomerInvoiceByInvoiceNumber(invoiceNumber);
         }
         
         /// <summary>
@@ -181,8 +171,7 @@ namespace Mellelix.BFClient
         
         public DOCustomerInvoice DuplicateCustomerInvoice(int invoiceID, int customerID, bool updateCosts)
         {
-            DOCustomerInvoice retObject = base.Channel.DuplicateCustomerInvoice(invoiceID, customerID, updateCosts);
-            return retObject;
+            return base.Channel.DuplicateCustomerInvoice(invoiceID, customerID, updateCosts);
         }
         
         public string EmailCustomerReceipt(Mellelix.DataObjects.Reporting.DOReport report, DOCustomerOpen customerOpen)
@@ -197,8 +186,7 @@ namespace Mellelix.BFClient
         
         public DOCustomerInvoice SaveCustomerInvoice(DOCustomerInvoice invoice)
         {
-            DOCustomerInvoice retObject = base.Channel.SaveCustomerInvoice(invoice);
-            return retObject;
+            return base.Channel.SaveCustomerInvoice(invoice);
         }
         
         /// <summary>
@@ -211,8 +199,7 @@ namespace Mellelix.BFClient
                     Mellelix.DataObjects.DOContactDetail chargeTo, 
                     Mellelix.DataObjects.DOContactDetail deliverTo)
         {
-            DOCustomerInvoice retObject = base.Channel.SaveCustomerInvoiceAtomic(invoice, tran, chargeTo, deliverTo);
-            return retObject;
+            return base.Channel.SaveCustomerInvoiceAtomic(invoice, tran, chargeTo, deliverTo);
         }
         
         public void DeleteCustomerPendingInvoice(int invoiceID)
@@ -230,8 +217,7 @@ namespace Mellelix.BFClient
                     Mellelix.DataObjects.DOContactDetail chargeTo, 
                     Mellelix.DataObjects.DOContactDetail deliverTo)
         {
-            DOCustomerInvoice retObject = base.Channel.PostCustomerInvoiceAtomic(invoice, tran, chargeTo, deliverTo);
-            return retObject;
+            return base.Channel.PostCustomerInvoiceAtomic(invoice, tran, chargeTo, deliverTo);
         }
         
         public System.Collections.Generic.List<DOCustomerInvoice> GetCustomerInvoicesByCustomerID(int customerID)
@@ -261,8 +247,7 @@ namespace Mellelix.BFClient
                     System.DateTime dateFrom,
                     System.DateTime dateTo)
         {
-            System.Collections.Generic.List<DOCustomerAudit> retObject = base.Channel.GetCustomerAuditsByCustomerIDTransactionDate(customerID, dateFrom, dateTo);
-            return retObject;
+            return base.Channel.GetCustomerAuditsByCustomerIDTransactionDate(customerID, dateFrom, dateTo);
         }
         
         /// <summary>
@@ -271,8 +256,7 @@ namespace Mellelix.BFClient
         /// </summary>
         public bool IsInvoiceNumberUnique(string invoiceNum, int invoiceID)
         {
-            bool retObject = base.Channel.IsInvoiceNumberUnique(invoiceNum, invoiceID);
-            return retObject;
+            return base.Channel.IsInvoiceNumberUnique(invoiceNum, invoiceID);
         }
         
         /// <summary>
@@ -295,14 +279,12 @@ namespace Mellelix.BFClient
         
         public System.Collections.Generic.List<DOCustomerContractRate> GetCustomerContractRates(int customerID)
         {
-            System.Collections.Generic.List<DOCustomerContractRate> retObject = base.Channel.GetCustomerContractRates(customerID);
-            return retObject;
+            return base.Channel.GetCustomerContractRates(customerID);
         }
         
         public DOCustomerContractRate GetCustomerContractRateByContractRateID(int contractRateID)
         {
-            DOCustomerContractRate retObject = base.Channel.GetCustomerContractRateByContractRateID(contractRateID);
-            return retObject;
+            return base.Channel.GetCustomerContractRateByContractRateID(contractRateID);
         }
         
         /// <summary>
@@ -314,8 +296,7 @@ namespace Mellelix.BFClient
                     Mellelix.CommonUtilities.ProductPricingLevelType rateType, 
                     int customerID)
         {
-            DOCustomerContractRate retObject = base.Channel.GetCustomerContractRate(entityID, rateType, customerID);
-            return retObject;
+            return base.Channel.GetCustomerContractRate(entityID, rateType, customerID);
         }
         
         public void DeleteCustomerContractRate(int contractRateID)
@@ -339,14 +320,12 @@ namespace Mellelix.BFClient
                     Mellelix.CommonUtilities.PeriodicChargeEntityType type, 
                     int entityID)
         {
-            System.Collections.Generic.List<Mellelix.DataObjects.DOPeriodicCharge> retObject = base.Channel.GetPeriodicChargesByEntity(type, entityID);
-            return retObject;
+            return base.Channel.GetPeriodicChargesByEntity(type, entityID);
         }
         
         public Mellelix.DataObjects.DOPeriodicCharge GetPeriodicChargeByPeriodicChargeID(int chargeID)
         {
-            Mellelix.DataObjects.DOPeriodicCharge retObject = base.Channel.GetPeriodicChargeByPeriodicChargeID(chargeID);
-            return retObject;
+            return base.Channel.GetPeriodicChargeByPeriodicChargeID(chargeID);
         }
         
         public void DeletePeriodicCharge(int chargeID)
@@ -356,8 +335,7 @@ namespace Mellelix.BFClient
         
         public System.Collections.Generic.List<DOCustomerProduct> GetCustomerProducts(int customerID)
         {
-            System.Collections.Generic.List<DOCustomerProduct> retObject = base.Channel.GetCustomerProducts(customerID);
-            return retObject;
+            return base.Channel.GetCustomerProducts(customerID);
         }
         
         public System.Collections.Generic.List<DOCustomerProduct> GetCustomerProductsPaged(
@@ -369,38 +347,32 @@ namespace Mellelix.BFClient
                     int pageSize, 
                     out long totalPageCount)
         {
-            System.Collections.Generic.List<DOCustomerProduct> retObject = base.Channel.GetCustomerProductsPaged(customerID, dateFrom, dateTo, filter, pageIndex, pageSize, out totalPageCount);
-            return retObject;
+            return base.Channel.GetCustomerProductsPaged(customerID, dateFrom, dateTo, filter, pageIndex, pageSize, out totalPageCount);
         }
         
         public DOCustomerBalance GetCustomerBalanceByYear(int customerID, int branchID, System.DateTime balanceForYear)
         {
-            DOCustomerBalance retObject = base.Channel.GetCustomerBalanceByYear(customerID, branchID, balanceForYear);
-            return retObject;
+            return base.Channel.GetCustomerBalanceByYear(customerID, branchID, balanceForYear);
         }
         
         public DOCustomerQuote CreateCustomerQuote()
         {
-            DOCustomerQuote retObject = base.Channel.CreateCustomerQuote();
-            return retObject;
+            return base.Channel.CreateCustomerQuote();
         }
         
         public bool IsQuoteNumberUnique(string quoteNum, int quoteID)
         {
-            bool retObject = base.Channel.IsQuoteNumberUnique(quoteNum, quoteID);
-            return retObject;
+            return base.Channel.IsQuoteNumberUnique(quoteNum, quoteID);
         }
         
         public DOCustomerQuote SaveCustomerQuoteAtomic(DOCustomerQuote quote, Mellelix.DataObjects.Products.DOProductTransaction tran, Mellelix.DataObjects.DOContactDetail chargeTo, Mellelix.DataObjects.DOContactDetail deliverTo)
         {
-            DOCustomerQuote retObject = base.Channel.SaveCustomerQuoteAtomic(quote, tran, chargeTo, deliverTo);
-            return retObject;
+            return base.Channel.SaveCustomerQuoteAtomic(quote, tran, chargeTo, deliverTo);
         }
         
         public System.Collections.Generic.List<DOCustomerQuote> GetPendingQuotes()
         {
-            System.Collections.Generic.List<DOCustomerQuote> retObject = base.Channel.GetPendingQuotes();
-            return retObject;
+            return base.Channel.GetPendingQuotes();
         }
         
         public DOCustomerQuote GetCustomerQuoteByQuoteID(int quoteID)
@@ -410,14 +382,12 @@ namespace Mellelix.BFClient
         
         public System.Collections.Generic.List<DOCustomerQuote> GetPendingQuotesByCustomerID(int customerID)
         {
-            System.Collections.Generic.List<DOCustomerQuote> retObject = base.Channel.GetPendingQuotesByCustomerID(customerID);
-            return retObject;
+            return base.Channel.GetPendingQuotesByCustomerID(customerID);
         }
         
         public DOCustomerQuote GetCustomerQuoteByQuoteNumber(string quoteNumber)
         {
-            DOCustomerQuote retObject = base.Channel.GetCustomerQuoteByQuoteNumber(quoteNumber);
-            return retObject;
+            return base.Channel.GetCustomerQuoteByQuoteNumber(quoteNumber);
         }
         
         public void CreateInvoiceFromQuote(DOCustomerQuote quote)
@@ -450,8 +420,7 @@ namespace Mellelix.BFClient
             System.DateTime quoteDateFrom,
                     System.DateTime quoteDateTo)
         {
-            System.Collections.Generic.List<DOCustomerQuote> retObject = base.Channel.GetCustomerQuotesPagedByQuoteStatusID(includeActive, includeInactive, filter, pageIndex, pageSize, out totalPageCount, quoteStatusID, quoteDateFrom, quoteDateTo);
-            return retObject;
+            return base.Channel.GetCustomerQuotesPagedByQuoteStatusID(includeActive, includeInactive, filter, pageIndex, pageSize, out totalPageCount, quoteStatusID, quoteDateFrom, quoteDateTo);
         }
         
         public DOCustomerQuote DuplicateCustomerQuote(int quoteID, int customerID, bool updateCosts)
@@ -469,8 +438,7 @@ namespace Mellelix.BFClient
         
         public DOCustomerBackorder GetCustomerBackorderByBackorderID(int backorderID)
         {
-            DOCustomerBackorder retObject = base.Channel.GetCustomerBackorderByBackorderID(backorderID);
-            return retObject;
+            return base.Channel.GetCustomerBackorderByBackorderID(backorderID);
         }
         
         public void SaveCustomerBackorderLine(DOCustomerBackorder backOrder, Mellelix.DataObjects.Products.DOProductTransactionLine line)
@@ -494,8 +462,7 @@ namespace Mellelix.BFClient
         
         public System.Collections.Generic.List<DOCustomerBackorder> GenerateFillableBackorders()
         {
-            System.Collections.Generic.List<DOCustomerBackorder> retObject = base.Channel.GenerateFillableBackorders();
-            return retObject;
+            return base.Channel.GenerateFillableBackorders();
         }
         
         /// <summary>
@@ -509,14 +476,12 @@ namespace Mellelix.BFClient
         
         public System.Collections.Generic.List<DOCustomerOpen> GetCustomerPaymentsOutstanding(int customerID)
         {
-            System.Collections.Generic.List<DOCustomerOpen> retObject = base.Channel.GetCustomerPaymentsOutstanding(customerID);
-            return retObject;
+            return base.Channel.GetCustomerPaymentsOutstanding(customerID);
         }
         
         public DOCustomerOpen GetCustomerPaymentOutstandingByAuditNumber(int customerID, int auditNumber)
         {
-            DOCustomerOpen retObject = base.Channel.GetCustomerPaymentOutstandingByAuditNumber(customerID, auditNumber);
-            return retObject;
+            return base.Channel.GetCustomerPaymentOutstandingByAuditNumber(customerID, auditNumber);
         }
         
         public System.Collections.Generic.List<DOCustomerOpen> GetCustomerOutstandingByCustomerIDTransactionDate(
@@ -524,8 +489,7 @@ namespace Mellelix.BFClient
                     System.DateTime dateFrom, 
                     System.DateTime dateTo)
         {
-            System.Collections.Generic.List<DOCustomerOpen> retObject = base.Channel.GetCustomerOutstandingByCustomerIDTransactionDate(customerID, dateFrom, dateTo);
-            return retObject;
+            return base.Channel.GetCustomerOutstandingByCustomerIDTransactionDate(customerID, dateFrom, dateTo);
         }
         
         public void SaveCustomerPayments(System.Collections.Generic.List<DOCustomerOpen> payments)
@@ -554,14 +518,12 @@ namespace Mellelix.BFClient
         
         public DOCustomerBalances GetCustomerBalances(int customerID, System.DateTime currentDate)
         {
-            DOCustomerBalances retObject = base.Channel.GetCustomerBalances(customerID, currentDate);
-            return retObject;
+            return base.Channel.GetCustomerBalances(customerID, currentDate);
         }
         
         public DOCustomerBudget GetCustomerBudget(System.DateTime financialYear, int customerID)
         {
-            DOCustomerBudget retObject = base.Channel.GetCustomerBudget(financialYear, customerID);
-            return retObject;
+            return base.Channel.GetCustomerBudget(financialYear, customerID);
         }
         
         public DOCustomerBudget CreateCustomerBudget(System.DateTime financialYear, int customerID)

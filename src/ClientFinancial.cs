@@ -148,8 +148,7 @@ namespace Mellelix.BFClient
         {
             // The result is forwarded as received; the server may return null when no rate exists
             // for the currency on or before the date, and callers should allow for that.
-            DOCurrencyRate result = Channel.GetCurrencyRateLatestAvailable(currencyID, date);
-            return result;
+            return Channel.GetCurrencyRateLatestAvailable(currencyID, date);
         }
 
         public DOFinAccountGL SaveGLAccount(DOFinAccountGL account)
@@ -319,8 +318,7 @@ namespace Mellelix.BFClient
 
         public List<DOFinBankStatementTran> GetBankStatementCurrentByTransactionDateTo(DOFinAccountGL bankAccount, DateTime dateTo)
         {
-            List<DOFinBankStatementTran> result = Channel.GetBankStatementCurrentByTransactionDateTo(bankAccount, dateTo);
-            return result;
+            return Channel.GetBankStatementCurrentByTransactionDateTo(bankAccount, dateTo);
         }
 
         public List<DOFinBankStatementTran> GetBankStatementByDateRange(DOFinAccountGL bankAccount, DateTime filterDateFrom, DateTime filterDateTo)
@@ -356,8 +354,7 @@ namespace Mellelix.BFClient
         {
             // The server decides success; a false return means the close-off did not happen and
             // the statement lines should be treated as still open.
-            bool result = Channel.CloseOffBankRec(statementLines, closedDate, out recAuditNum, bankStatementReference);
-            return result;
+            return Channel.CloseOffBankRec(statementLines, closedDate, out recAuditNum, bankStatementReference);
         }
 
         public DOFinAccountBank SaveBankAccount(DOFinAccountBank account)
@@ -552,8 +549,7 @@ namespace Mellelix.BFClient
 
         public List<DOFinBankStatementImportRule> GetBankStatementImportRulesByParentRuleIDAndBankAccountID(int parentRuleID, int bankAccountID, bool includeAll)
         {
-            List<DOFinBankStatementImportRule> result = Channel.GetBankStatementImportRulesByParentRuleIDAndBankAccountID(parentRuleID, bankAccountID, includeAll);
-            return result;
+            return Channel.GetBankStatementImportRulesByParentRuleIDAndBankAccountID(parentRuleID, bankAccountID, includeAll);
         }
 
         public bool CloseOffTax(DateTime closeDate)
@@ -637,14 +633,12 @@ namespace Mellelix.BFClient
 
         public DOFinTaxRate GetTaxRateByTaxGroupID(int taxGroupID, DateTime transactionDate)
         {
-            DOFinTaxRate result = Channel.GetTaxRateByTaxGroupID(taxGroupID, transactionDate);
-            return result;
+            return Channel.GetTaxRateByTaxGroupID(taxGroupID, transactionDate);
         }
 
         public DOFinTaxRate GetTaxRateByTaxGroupIDAndTaxRegionID(int taxGroupID, DateTime transactionDate, int regionID)
         {
-            DOFinTaxRate result = Channel.GetTaxRateByTaxGroupIDAndTaxRegionID(taxGroupID, transactionDate, regionID);
-            return result;
+            return Channel.GetTaxRateByTaxGroupIDAndTaxRegionID(taxGroupID, transactionDate, regionID);
         }
 
         /// <summary>
@@ -658,8 +652,7 @@ namespace Mellelix.BFClient
 
         public List<DOFinDailyBanking> GetDailyBankings(int bankAccountID, int paymentGroupID)
         {
-            List<DOFinDailyBanking> result = Channel.GetDailyBankings(bankAccountID, paymentGroupID);
-            return result;
+            return Channel.GetDailyBankings(bankAccountID, paymentGroupID);
         }
 
         public void SaveDailyBankings(List<DOFinDailyBanking> dbs)
@@ -683,8 +676,7 @@ namespace Mellelix.BFClient
 
         public List<DOFinPaymentReceiptPayee> GetPaymentReceiptPayees(bool includePayments, bool includeReceipts)
         {
-            List<DOFinPaymentReceiptPayee> result = Channel.GetPaymentReceiptPayees(includePayments, includeReceipts);
-            return result;
+            return Channel.GetPaymentReceiptPayees(includePayments, includeReceipts);
         }
 
         public DOFinPaymentReceiptPayee SavePaymentReceiptPayee(DOFinPaymentReceiptPayee payee)
@@ -699,8 +691,7 @@ namespace Mellelix.BFClient
 
         public DOLookupExternal GetDefaultBranch()
         {
-            DOLookupExternal result = Channel.GetDefaultBranch();
-            return result;
+            return Channel.GetDefaultBranch();
         }
 
         /// <summary>
@@ -750,14 +741,12 @@ namespace Mellelix.BFClient
 
         public DOReportDto CheckGLIntegrity()
         {
-            DOReportDto result = Channel.CheckGLIntegrity();
-            return result;
+            return Channel.CheckGLIntegrity();
         }
 
         public List<DOFinReprintReportTransactionAudit> GetReprintReportTransactionsByReprintReportID(int reprintReportID)
         {
-            List<DOFinReprintReportTransactionAudit> result = Channel.GetReprintReportTransactionsByReprintReportID(reprintReportID);
-            return result;
+            return Channel.GetReprintReportTransactionsByReprintReportID(reprintReportID);
         }
 
         public void SaveFinJournalsWithValidate(List<DOFinJournal> journals)

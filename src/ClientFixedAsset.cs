@@ -412,8 +412,7 @@ namespace Mellelix.BFClient
         /// </summary>
         public List<DOFixedAsset> GetFixedAssets(int departmentID,string assetCodeFrom,string assetCodeTo, int typeID,int locationID)
         {   
-            List<DOFixedAsset> assets = base.Channel.GetFixedAssets(departmentID,assetCodeFrom,assetCodeTo, typeID,locationID);
-            return assets;
+            return base.Channel.GetFixedAssets(departmentID,assetCodeFrom,assetCodeTo, typeID,locationID);
         }
 
         /// <summary>

@@ -91,8 +91,7 @@ namespace Mellelix.BFClient
 		/// </summary>
 		public Mellelix.DataObjects.Products.DOProduct GetProductByProductIDFull(int productID)
 		{
-			Mellelix.DataObjects.Products.DOProduct retVal = base.Channel.GetProductByProductIDFull(productID);
-			return retVal;
+			return base.Channel.GetProductByProductIDFull(productID);
 		}
 		
 		/// <summary>
@@ -628,8 +627,7 @@ namespace Mellelix.BFClient
 		
 		public Mellelix.DataObjects.Products.DOProductInfo GetProductInfoByProductID(int productID)
 		{
-			Mellelix.DataObjects.Products.DOProductInfo retVal = base.Channel.GetProductInfoByProductID(productID);
-			return retVal;
+			return base.Channel.GetProductInfoByProductID(productID);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductInfo SaveProductInfo(Mellelix.DataObjects.Products.DOProductInfo prodInfo)
@@ -892,8 +890,7 @@ namespace Mellelix.BFClient
 		/// </summary>
 		public System.Collections.Generic.IList<Mellelix.DataObjects.Products.DOProductStockSerialResult> SearchProductSerialsPaged(bool includeActive, bool includeInactive, string filter, int pageIndex, int pageSize, out long totalPageCount)
 		{
-			System.Collections.Generic.IList<Mellelix.DataObjects.Products.DOProductStockSerialResult> retVal = base.Channel.SearchProductSerialsPaged(includeActive, includeInactive, filter, pageIndex, pageSize, out totalPageCount);
-			return retVal;
+			return base.Channel.SearchProductSerialsPaged(includeActive, includeInactive, filter, pageIndex, pageSize, out totalPageCount);
 		}
 		
 		/// <summary>
@@ -902,14 +899,12 @@ namespace Mellelix.BFClient
 		/// </summary>
 		public System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductSerialHistory> GetProductSerialHistoryList(int productStockSerialID, DateTime minDate, DateTime maxDate)
 		{
-			System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductSerialHistory> retVal = base.Channel.GetProductSerialHistoryList(productStockSerialID, minDate, maxDate);
-			return retVal;
+			return base.Channel.GetProductSerialHistoryList(productStockSerialID, minDate, maxDate);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductBalance GetProductBalanceByProductAndLocation(int productID, int productLocationID)
 		{
-			Mellelix.DataObjects.Products.DOProductBalance retVal = base.Channel.GetProductBalanceByProductAndLocation(productID, productLocationID);
-			return retVal;
+			return base.Channel.GetProductBalanceByProductAndLocation(productID, productLocationID);
 		}
 		
 		public int GetProductsCount(bool showActive, bool showDeleted)
@@ -919,32 +914,27 @@ namespace Mellelix.BFClient
 		
 		public System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductTransaction> GetProductPostedTransactions(bool isActive, bool isDeleted, int locationID, bool isLocationFrom)
 		{
-			System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductTransaction> retVal = base.Channel.GetProductPostedTransactions(isActive, isDeleted, locationID, isLocationFrom);
-			return retVal;
+			return base.Channel.GetProductPostedTransactions(isActive, isDeleted, locationID, isLocationFrom);
 		}
 		
 		public bool PostWriteOffProductAtomic(Mellelix.DataObjects.Products.DOProductTransaction tran)
 		{
-			bool retVal = base.Channel.PostWriteOffProductAtomic(tran);
-			return retVal;
+			return base.Channel.PostWriteOffProductAtomic(tran);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductStocktake CreateProductStocktakeLocation()
 		{
-			Mellelix.DataObjects.Products.DOProductStocktake retVal = base.Channel.CreateProductStocktakeLocation();
-			return retVal;
+			return base.Channel.CreateProductStocktakeLocation();
 		}
 		
 		public System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductStocktake> GetProductStocktakeLocations(bool includeInactive, bool includeClosedOff)
 		{
-			System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductStocktake> retVal = base.Channel.GetProductStocktakeLocations(includeInactive, includeClosedOff);
-			return retVal;
+			return base.Channel.GetProductStocktakeLocations(includeInactive, includeClosedOff);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductStocktake GetProductStocktakeLocationByID(int stocktakeLocID)
 		{
-			Mellelix.DataObjects.Products.DOProductStocktake retVal = base.Channel.GetProductStocktakeLocationByID(stocktakeLocID);
-			return retVal;
+			return base.Channel.GetProductStocktakeLocationByID(stocktakeLocID);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductStocktake GetProductStocktakeLocationByProductLocationID(int productLocationID)
@@ -969,14 +959,12 @@ namespace Mellelix.BFClient
 		
 		public System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductStocktakeBatch> GetProductStocktakeBatchesByStocktakeLocationID(int stocktakeLocationID)
 		{
-			System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductStocktakeBatch> retVal = base.Channel.GetProductStocktakeBatchesByStocktakeLocationID(stocktakeLocationID);
-			return retVal;
+			return base.Channel.GetProductStocktakeBatchesByStocktakeLocationID(stocktakeLocationID);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductStocktakeBatch GetProductStocktakeBatchByID(int batchID)
 		{
-			Mellelix.DataObjects.Products.DOProductStocktakeBatch retVal = base.Channel.GetProductStocktakeBatchByID(batchID);
-			return retVal;
+			return base.Channel.GetProductStocktakeBatchByID(batchID);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductStocktakeBatch SaveProductStocktakeBatch(Mellelix.DataObjects.Products.DOProductStocktakeBatch stocktakeBatch)
@@ -1019,14 +1007,12 @@ namespace Mellelix.BFClient
 		
 		public bool IsProductAllocated(int productID)
 		{
-			bool retVal = base.Channel.IsProductAllocated(productID);
-			return retVal;
+			return base.Channel.IsProductAllocated(productID);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductQuantityBuildup CreateQuantityBuildup()
 		{
-			Mellelix.DataObjects.Products.DOProductQuantityBuildup retVal = base.Channel.CreateQuantityBuildup();
-			return retVal;
+			return base.Channel.CreateQuantityBuildup();
 		}
 		
 		public Mellelix.DataObjects.Products.DOProductQuantityBuildup SaveQuantityBuildup(Mellelix.DataObjects.Products.DOProductQuantityBuildup quantityBuildup)
@@ -1041,8 +1027,7 @@ namespace Mellelix.BFClient
 		
 		public System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductQuantityBuildup> GetQuantityBuildups(int productTransactionLineID)
 		{
-			System.Collections.Generic.List<Mellelix.DataObjects.Products.DOProductQuantityBuildup> retVal = base.Channel.GetQuantityBuildups(productTransactionLineID);
-			return retVal;
+			return base.Channel.GetQuantityBuildups(productTransactionLineID);
 		}
 		
 		public Mellelix.DataObjects.Products.DOProduct GetSystemBuildupProduct()
@@ -1056,8 +1041,7 @@ namespace Mellelix.BFClient
 		/// </summary>
 		public double CalculateMarkupPercentage(double sellingPrice, double costPrice)
 		{
-			double retVal = base.Channel.CalculateMarkupPercentage(sellingPrice, costPrice);
-			return retVal;
+			return base.Channel.CalculateMarkupPercentage(sellingPrice, costPrice);
 		}
 		
 		/// <summary>
@@ -1066,8 +1050,7 @@ namespace Mellelix.BFClient
 		/// </summary>
 		public double CalculateMarginPercentage(double sellingPrice, double costPrice)
 		{
-			double retVal = base.Channel.CalculateMarginPercentage(sellingPrice, costPrice);
-			return retVal;
+			return base.Channel.CalculateMarginPercentage(sellingPrice, costPrice);
 		}
 		
 		/// <summary>
@@ -1076,14 +1059,12 @@ namespace Mellelix.BFClient
 		/// </summary>
 		public decimal CalculateSellingPriceExclusiveFromMargin(decimal margin, decimal cost)
 		{
-			decimal retVal = base.Channel.CalculateSellingPriceExclusiveFromMargin(margin, cost);
-			return retVal;
+			return base.Channel.CalculateSellingPriceExclusiveFromMargin(margin, cost);
 		}
 		
 		public decimal CalculateSellingPriceExclusiveFromMarkup(decimal markup, decimal cost)
 		{
-			decimal retVal = base.Channel.CalculateSellingPriceExclusiveFromMarkup(markup, cost);
-			return retVal;
+			return base.Channel.CalculateSellingPriceExclusiveFromMarkup(markup, cost);
 		}
 	}
 }

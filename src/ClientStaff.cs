@@ -55,8 +55,7 @@ namespace Mellelix.BFClient
 		/// </summary>
 		public DOStaffMember GetStaffMemberByUserIDLite(int userID)
 		{
-			var result = Channel.GetStaffMemberByUserIDLite(userID);
-			return result;
+			return Channel.GetStaffMemberByUserIDLite(userID);
 		}
 
 		public DOStaffMember GetStaffMemberByCode(string staffCode)
@@ -176,8 +175,7 @@ namespace Mellelix.BFClient
         /// </summary>
         public DOStaffMemberBudget GetStaffMemberBudget(DateTime financialYear, int staffMemberID)
         {
-			var result = Channel.GetStaffMemberBudget(financialYear, staffMemberID);
-			return result;
+			return Channel.GetStaffMemberBudget(financialYear, staffMemberID);
 		}
 
         public DOStaffMemberBudget CreateStaffMemberBudget(DateTime financialYear, int staffMemberID)

@@ -85,9 +85,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 
 		public List<DOAssociatedContact> GetAssociatedContactsByTypeAndEntityID(AssociatedContactType type, int entityID, bool includeInactive)
 		{
-			var contacts = new List<DOAssociatedContact>();
-
-			return contacts;
+			return new List<DOAssociatedContact>();
 
 		}
 
@@ -118,9 +116,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 
 		public List<DOTemplateField> GetTemplateFieldsByTemplateType(TemplateTypes type)
 		{
-			var fields = new List<DOTemplateField>();
-
-			return fields;
+			return new List<DOTemplateField>();
 		}
 	}
 }

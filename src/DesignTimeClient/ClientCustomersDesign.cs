@@ -68,9 +68,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 
 		public List<DOCustomerBackorder> GenerateFillableBackorders()
 		{
-			var backorders = new List<DOCustomerBackorder>();
-
-			return backorders;
+			return new List<DOCustomerBackorder>();
 		}
 
 		public void HoldUnholdBackorderLines(List<int> transactionLineIDList, bool holdLine)
@@ -95,16 +93,12 @@ namespace Mellelix.BFClient.DesignTimeClient
 
 		public DOCustomerInvoice GetCustomerInvoiceByInvoiceNumber(string invoiceNumber)
 		{
-			var invoice = new DOCustomerInvoice();
-
-			return invoice;
+			return new DOCustomerInvoice();
 		}
 
 		public DOCustomerInvoice DuplicateCustomerInvoice(int invoiceID, int customerID, bool updateCosts)
 		{
-			var invoice = new DOCustomerInvoice();
-
-			return invoice;
+			return new DOCustomerInvoice();
 		}
 
 		public void SwapCustomerPendingInvoice(int invoiceID, int targetCustomerID)
@@ -122,9 +116,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 		public List<DOCustomerInvoice> GetCustomerInvoicesPaged(int customerID, bool includeActive, bool includeInactive, string filter, int pageIndex, int pageSize, out long totalPageCount, DateTime dateFrom, DateTime dateTo, InvoiceStatusType status)
 		{
 			totalPageCount = 0;
-			var invoices = new List<DOCustomerInvoice>();
-
-			return invoices;
+			return new List<DOCustomerInvoice>();
 		}
 		public DOCustomer GetCustomerByCustomerIDNatural(string customerIDNatural)
 		{
@@ -175,16 +167,12 @@ namespace Mellelix.BFClient.DesignTimeClient
 
 		public DOCustomerBalance GetCustomerBalanceByYear(int customerID, int branchID, DateTime balanceForYear)
 		{
-			var balance = new DOCustomerBalance();
-
-			return balance;
+			return new DOCustomerBalance();
 		}
 
 		public List<DOCustomerAudit> GetCustomerAuditsByCustomerIDTransactionDate(int customerID, DateTime dateFrom, DateTime dateTo)
 		{
-			var audits = new List<DOCustomerAudit>();
-
-			return audits;
+			return new List<DOCustomerAudit>();
 		}
 		public void DeletePeriodicCharge(int chargeID)
 		{
@@ -364,8 +352,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 
 		public bool IsInvoiceNumberUnique(string invoiceNum, int invoiceID)
 		{
-            bool ret = true;
-			return ret;
+			return true;
 		}
 
 		public List<DOCustomerInvoice> GetCustomerInvoicesByCustomerID(int customerID)
@@ -409,8 +396,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 
 		public bool IsQuoteNumberUnique(string quoteNum, int quoteID)
 		{
-            bool ret = true;
-			return ret;
+			return true;
 			
 		}
 
@@ -465,9 +451,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 		/// </summary>
 		public DOCustomerBalances GetCustomerBalances(int customerID, DateTime currentDate)
 		{
-			var balances = new DOCustomerBalances();
-
-			return balances;
+			return new DOCustomerBalances();
 		}
 
 		#endregion

@@ -55,9 +55,7 @@ namespace Mellelix.BFClient.DesignTimeClient
         {
             // A default rate object with no looked-up values; callers must not rely on a real rate
             // at design time.
-            DOCurrencyRate result = new DOCurrencyRate();
-
-            return result;
+            return new DOCurrencyRate();
         }
 
         public Boolean CanDeleteGLAccount(bool suppressExceptions, int accountID)
@@ -74,9 +72,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 
         public DOLookupExternal GetDefaultBranch()
         {
-            DOLookupExternal result = new DOLookupExternal();
-
-            return result;
+            return new DOLookupExternal();
         }
 
         public void PostCashbookPaymentReceipt(List<DOFinBankStatementTran> transactions, DOFinPaymentReceiptPayee payee)
@@ -153,14 +149,12 @@ namespace Mellelix.BFClient.DesignTimeClient
         public DOFinTaxRate GetTaxRateByTaxGroupID(int taxGroupID, DateTime transactionDate)
         {
             // Default tax rate object; no lookup by group or date takes place.
-            DOFinTaxRate result = new DOFinTaxRate();
-            return result;
+            return new DOFinTaxRate();
         }
 
         public DOFinTaxRate GetTaxRateByTaxGroupIDAndTaxRegionID(int taxGroupID, DateTime transactionDate, int regionID)
         {
-            DOFinTaxRate result = new DOFinTaxRate();
-            return result;
+            return new DOFinTaxRate();
         }
 
         public List<DOFinTaxRate> GetTaxRates(bool includeInactive)
@@ -258,8 +252,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 
         public List<DOFinReprintReportTransactionAudit> GetReprintReportTransactionsByReprintReportID(int reprintReportID)
         {
-            List<DOFinReprintReportTransactionAudit> result = new List<DOFinReprintReportTransactionAudit>();
-            return result;
+            return new List<DOFinReprintReportTransactionAudit>();
         }
 
         public List<DOFinBankStatementTran> GetBankStatementCurrentByTransactionDateTo(DOFinAccountGL bankAccount, DateTime dateTo) { return new List<DOFinBankStatementTran>(); }

@@ -23,23 +23,18 @@ namespace Mellelix.BFClient.DesignTimeClient
         /// </summary>
         public decimal CalculateSellingPriceExclusiveFromMargin(decimal margin, decimal cost)
         {
-            decimal retVal = 0;
-
-            return retVal;
+            return 0;
         }
         public decimal CalculateSellingPriceExclusiveFromMarkup(decimal markup, decimal cost)
         {
-            decimal retVal = 0;
-            return retVal;
+            return 0;
         }
         public double CalculateMarkupPercentage(double sellingPrice, double costPrice)
-        { double retVal = 0;
-        return retVal;
+        {
+            return 0;
         }
         public double CalculateMarginPercentage(double sellingPrice, double costPrice) {
-        double retVal = 0;
-
-        return retVal;
+            return 0;
         }
 
         public DOProduct GetSystemBuildupProduct()

@@ -36,8 +36,7 @@ namespace Mellelix.BFClient.DesignTimeClient
 		/// </summary>
 		public DOStaffMember GetStaffMemberByUserIDLite( int userID )
 		{
-			DOStaffMember member = new DOStaffMember();
-			return member;
+			return new DOStaffMember();
 		}
 
 		public DOStaffMember GetStaffMemberByCode( string staffCode )
