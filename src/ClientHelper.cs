@@ -7,7 +7,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Configuration;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Text;
 using System.Threading;
 using Mellelix.CommonUtilities;
@@ -106,8 +105,8 @@ namespace Mellelix.BFClient
             try
             {
                 Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal);
-                ClientConfigSection configSrc = config.GetSection("mellelix.client") as ClientConfigSection;
-                return configSrc.Services;
+                ClientConfigSection configSection = config.GetSection("mellelix.client") as ClientConfigSection;
+                return configSection.Services;
             }
             catch (Exception ex)
             {
@@ -300,22 +299,18 @@ namespace Mellelix.BFClient
 
             var configServices = this.GetConfigServices();
 
-            var sw = new Stopwatch();
+            var configSvcsToKeep = new ConfigServices();
 
-            sw.Start();
-
-            var configSvcsToRemove = new ConfigServices();
-
-            foreach (var configSrc in configServices)
+            foreach (var configSvc in configServices)
             {
                 try
                 {
-                    bool iscSvc = false;
+                    bool includeServiceName = false;
                     if (configServices.Count > 1)
-                        iscSvc = true;
+                        includeServiceName = true;
 
-                    this.GetDatabasesFromService(databases, iscSvc, configSrc);
-                    configSvcsToRemove.Add(configSrc);
+                    this.GetDatabasesFromService(databases, includeServiceName, configSvc);
+                    configSvcsToKeep.Add(configSvc);
                 }
                 catch (Exception ex)
                 {
@@ -324,9 +319,9 @@ namespace Mellelix.BFClient
                 }
             }
 
-            if (configServices.Count != configSvcsToRemove.Count)
+            if (configServices.Count != configSvcsToKeep.Count)
             {
-                ResourceManagementHelper.OverwriteServicesInClientConfig(configSvcsToRemove);
+                ResourceManagementHelper.OverwriteServicesInClientConfig(configSvcsToKeep);
             }
 
             return databases;
@@ -334,8 +329,7 @@ namespace Mellelix.BFClient
 
         private void GetDatabasesFromService(List<DODatabase> databases, bool includeServiceName, ConfigService configService)
         {
-            bool isServiceAvailale = false;
-            isServiceAvailale = CheckHostAvailabilityAll(configService.Server);
+            bool isServiceAvailale = CheckHostAvailabilityAll(configService.Server);
 
             if (isServiceAvailale)
             {
@@ -399,7 +393,7 @@ namespace Mellelix.BFClient
             return this.GetDatabases().Find(x => x.CompoundKey == compoundKey);
         }
 
-		#endregion Service membership
+		#endregion services and databases
 
 		#region Backup
 
@@ -506,7 +500,7 @@ namespace Mellelix.BFClient
 
                 binding.MaxBufferSize = 5242880;  // 5MB
 
-                binding.MaxReceivedMessageSize = 2147483647;
+                binding.MaxReceivedMessageSize = int.MaxValue;
 
                 binding.MaxBufferPoolSize = 20971520; // 20MB
 
@@ -532,7 +526,7 @@ namespace Mellelix.BFClient
 
                 binding.MaxBufferSize = int.MaxValue;
 
-                binding.MaxReceivedMessageSize = 2147483647;
+                binding.MaxReceivedMessageSize = int.MaxValue;
 
                 binding.Security.Mode = SecurityMode.None;
 
@@ -563,7 +557,7 @@ namespace Mellelix.BFClient
         {
             if (OperationContext.Current == null)
             {
-                var oxs = new OperationContextScope(clientChannel);
+                new OperationContextScope(clientChannel);
             }
 
             OperationContext.Current.OutgoingMessageProperties["AuthTokenKey"] = AuthToken.ToString();
@@ -1326,16 +1320,16 @@ namespace Mellelix.BFClient
 
         private void DisposeChannel<TClient>(object channel) where TClient : class
         {
-            ClientBase<TClient> clientIdsClientProxy = channel as ClientBase<TClient>;
-            if (clientIdsClientProxy != null)
+            ClientBase<TClient> clientProxy = channel as ClientBase<TClient>;
+            if (clientProxy != null)
             {
                 try
                 {
-                    clientIdsClientProxy.Close();
+                    clientProxy.Close();
                 }
                 catch (Exception)
                 {
-                    clientIdsClientProxy.Abort();
+                    clientProxy.Abort();
                 }
                 channel = null;
             }
@@ -1343,16 +1337,16 @@ namespace Mellelix.BFClient
 
         private void DisposeDuplexChannel<TClient>(object channel) where TClient : class
         {
-            DuplexClientBase<TClient> duplexClientIdsClientProxy = channel as DuplexClientBase<TClient>;
-            if (duplexClientIdsClientProxy != null)
+            DuplexClientBase<TClient> duplexClientProxy = channel as DuplexClientBase<TClient>;
+            if (duplexClientProxy != null)
             {
                 try
                 {
-                    duplexClientIdsClientProxy.Close();
+                    duplexClientProxy.Close();
                 }
                 catch (Exception) 
                 { 
-                    duplexClientIdsClientProxy.Abort(); 
+                    duplexClientProxy.Abort(); 
                 }
                 channel = null;
             }

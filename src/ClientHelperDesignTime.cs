@@ -169,21 +169,21 @@ namespace Mellelix.BFClient
         {
             client = new TcpClient();
             //let's see if it's an ip-address...
-            IPAddress iipp;
+            IPAddress ipAddress;
             //use only IPv4 here
             try
             {
                 // A literal address is used as it stands; otherwise the first IPv4 address DNS
-                // returns is taken. A name that does not resolve, or iipp left null when none is
+                // returns is taken. A name that does not resolve, or ipAddress left null when none is
                 // IPv4, throws into the outer catch, which returns false.
-                if (!IPAddress.TryParse(host, out iipp))
+                if (!IPAddress.TryParse(host, out ipAddress))
                 {
                     //let's find a valid IP
                     IPAddress[] HostIPAddresses = Dns.GetHostAddresses(host);
                     foreach (var ip in HostIPAddresses)
                     {
                         if (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork &&
-                            IPAddress.TryParse(ip.ToString(), out iipp))
+                            IPAddress.TryParse(ip.ToString(), out ipAddress))
                         {
                             break;
                         }
@@ -193,7 +193,7 @@ namespace Mellelix.BFClient
                 {
                     // Port 15555 is the fixed port for the availability handshake; the connect
                     // waits at most 2 seconds.
-                    var result = tcpclient.BeginConnect(iipp, 15555, null, null);
+                    var result = tcpclient.BeginConnect(ipAddress, 15555, null, null);
                     var waitHandle = result.AsyncWaitHandle;
                     try
                     {
@@ -292,21 +292,17 @@ namespace Mellelix.BFClient
         public List<Mellelix.DataObjects.Transient.DODatabase> GetDatabases()
         {
             // Fixed design data: one placeholder database with compound key 23422.
-            List<Mellelix.DataObjects.Transient.DODatabase> databases = new List<Mellelix.DataObjects.Transient.DODatabase>
+            return new List<Mellelix.DataObjects.Transient.DODatabase>
             { 
                 new Mellelix.DataObjects.Transient.DODatabase("nothing", 23422, "nothing")
             };
-
-            return databases;
         }
 
         private void GetDatabasesFromService(List<Mellelix.DataObjects.Transient.DODatabase> databases, bool includeServiceName, Mellelix.CommonUtilities.ConfigSections.ConfigService configService)
         {
-            bool isAvailable = false;
-
             // Nothing is fetched when the host fails both the ping and the TCP probe; the list is
             // then left unchanged.
-            isAvailable = CheckHostAvailabilityAll(configService.Server);
+            bool isAvailable = CheckHostAvailabilityAll(configService.Server);
 
 
             if (isAvailable)
@@ -333,10 +329,10 @@ namespace Mellelix.BFClient
                 var version = cl.GetServiceVersion();
 
 
-                List<Mellelix.DataObjects.Transient.DODatabase> database = cl.GetDatabases();
+                List<Mellelix.DataObjects.Transient.DODatabase> databasesFromService = cl.GetDatabases();
 
 
-                foreach (Mellelix.DataObjects.Transient.DODatabase db in database)
+                foreach (Mellelix.DataObjects.Transient.DODatabase db in databasesFromService)
                 {
                     if (includeServiceName)
                     {
@@ -457,7 +453,7 @@ namespace Mellelix.BFClient
 
             if (endpointUri.StartsWith("net.tcp"))
             {
-                var binding = new NetTcpBinding()
+                return new NetTcpBinding()
                 {
                     ReaderQuotas = { MaxStringContentLength = int.MaxValue, MaxArrayLength = int.MaxValue, MaxDepth = int.MaxValue }
                     ,
@@ -475,8 +471,6 @@ namespace Mellelix.BFClient
                     ,
                     SendTimeout = TimeSpan.FromMinutes(5)
                 };
-
-                return binding;
             }
             throw new ArgumentException(string.Format("The endpoint uri '{0}' must start with one of: 'http', 'net.tcp'.", endpointUri));
         }
@@ -495,11 +489,10 @@ namespace Mellelix.BFClient
                 // reuse it.
                 new OperationContextScope(clientChannel);
             }
-            var header = OperationContext.Current;
 
             // Sets the token as an outgoing message property on the current context, keyed
             // "AuthTokenKey".
-            header.OutgoingMessageProperties["AuthTokenKey"] = AuthToken.ToString();
+            OperationContext.Current.OutgoingMessageProperties["AuthTokenKey"] = AuthToken.ToString();
         }
 
 
